@@ -44,8 +44,8 @@ class TitleImage : IDraw
     {
         // Centering assumes a 900x600 area; 450 and 300 are its midpoints.
         g.FillRectangle(sbWhite, 0, 0, 900, 600);
-        string str = "ゲームを開始するにはキーを押してください";
-        SizeF size = g.MeasureString(str, f);
-        g.DrawString(str, f, sbBlack,450-size.Width/2, 300-size.Height/2);
+        string prompt = "ゲームを開始するにはキーを押してください";
+        SizeF size = g.MeasureString(prompt, f);
+        g.DrawString(prompt, f, sbBlack,450-size.Width/2, 300-size.Height/2);
     }
 }
